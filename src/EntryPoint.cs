@@ -1,0 +1,10 @@
+/// <summary>
+/// Starts the program
+/// </summary>
+internal static class EntryPoint
+{
+    private static void Main()
+    {
+        _SmallBasicProgram._Main();
+    }
+}
