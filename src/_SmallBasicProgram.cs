@@ -34,15 +34,13 @@ internal sealed class _SmallBasicProgram
         while (true)
         {
             // For z = 100 To 1 Step -1
-            Primitive primitive = z;
             // The step is negative, so the loop must continue while z is at or above the end
             // value; a positive step would use the opposite test. Both sides are constants here,
             // so the descending branch is always taken.
             bool flag = Primitive.ConvertToBoolean((Primitive)(-1.0) < (Primitive)0.0);
-            Primitive primitive2 = (Primitive)1.0;
             // Condition is checked before each pass, so z runs 100, 99, ..., 1 and printing stops
             // once z reaches 0, giving exactly 100 lines.
-            if (!Primitive.ConvertToBoolean(flag ? (primitive >= primitive2) : (primitive <= primitive2)))
+            if (!Primitive.ConvertToBoolean(flag ? (z >= 1.0) : (z <= 1.0)))
             {
                 // After leaving the loop z holds 0, one step past the end value.
                 break;
