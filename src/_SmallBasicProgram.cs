@@ -19,10 +19,10 @@ internal sealed class _SmallBasicProgram
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
 
         // TextWindow.Title = "LOOP COUNTING NUMBERS BACKWARDS";
-        TextWindow.Title = (Primitive)"LOOP COUNTING NUMBERS BACKWARDS";
+        TextWindow.Title = "LOOP COUNTING NUMBERS BACKWARDS";
 
         // TextWindow.WriteLine("Welcome to this counting backwards loop, please press enter to begin");
-        TextWindow.WriteLine((Primitive)"Welcome to this counting backwards loop, please press enter to begin");
+        TextWindow.WriteLine("Welcome to this counting backwards loop, please press enter to begin");
 
         // TextWindow.Read();
         TextWindow.Read();
